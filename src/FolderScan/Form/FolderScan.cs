@@ -1001,6 +1001,7 @@ namespace FolderScan
             else
             {
                 mask.Text = OutOfWorks;
+                filters.Add(OutOfWorks);
                 output = false;
             }
 

@@ -76,7 +76,7 @@ namespace FolderScan
             {
                 if ((arrayOfChars[i] == str[i - 1]) & (arrayOfChars[i] == rem))
                 {
-                    arrayOfChars[i] = ' ';
+                    arrayOfChars[i] = '\0';
                 }
             }
             string returnString = "";
@@ -84,7 +84,7 @@ namespace FolderScan
             {
                 returnString += curChar;
             }
-            return returnString;
+            return returnString.Replace("\0", "");
         }
     }
 }
