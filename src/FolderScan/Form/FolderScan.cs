@@ -259,7 +259,7 @@ namespace FolderScan
                 sumCount = 0;
                 sumSize = 0;
                 result = new List<FileInfo>();
-                int num =  StringWorker.CountChar(FBD.SelectedPath, '\\');
+                int num =  StringWorker.CountChar(FBD.SelectedPath, Path.DirectorySeparatorChar);
 
                 int currentDepth;
 
@@ -269,7 +269,7 @@ namespace FolderScan
                 while (stack.Count > 0)
                 {
                     var dir = new DirectoryInfo(stack.Pop());
-                    currentDepth = StringWorker.CountChar(dir.FullName, '\\');
+                    currentDepth = StringWorker.CountChar(dir.FullName, Path.DirectorySeparatorChar);
 
                     if (currentDepth - num == depth.Value)
                         continue;
@@ -311,7 +311,7 @@ namespace FolderScan
                         }
 
                         // IF OBJECT IS FOLDER THAN SAVE TO STACK WITH FULL PATH
-                        foreach (var subDir in dir.GetDirectories())
+                        foreach (var subDir in SortWorker.DirSortByName(dir.GetDirectories()))
                         {
                             stack.Push(subDir.FullName);
                         }
@@ -330,6 +330,10 @@ namespace FolderScan
                 if (sortInsideAll.Checked)
                 {
                     SortResult(ref result);
+                    if (sortDescending.Checked)
+                    {
+                        result.Reverse();
+                    }
                 }
 
                 if (sortAscending.Checked && !sortInsideAll.Checked)
@@ -572,7 +576,7 @@ namespace FolderScan
                     {
                         // MAIN FOLDER
                         DirectoryInfo mainFolderInfo = new DirectoryInfo(FBD.SelectedPath);
-                        int mainFolderCutOff = StringWorker.CountChar(mainFolderInfo.FullName, '\\');
+                        int mainFolderCutOff = StringWorker.CountChar(mainFolderInfo.FullName, Path.DirectorySeparatorChar);
 
                         // LAST FOLDER
                         DirectoryInfo lastFolder;
@@ -601,7 +605,7 @@ namespace FolderScan
 
                             // REMEMBER FIRST CLASS FOLDER
                             lastFolder = fi.Directory;
-                            allFoldersCutOff = StringWorker.CountChar(fi.FullName, '\\');
+                            allFoldersCutOff = StringWorker.CountChar(fi.FullName, Path.DirectorySeparatorChar);
                             while (lastFolder.FullName != mainFolderInfo.FullName)
                             {
                                 folderStack.Push(lastFolder);
@@ -673,7 +677,7 @@ namespace FolderScan
                     var stack = new Stack<DirectoryInfo>();
                     var list = new List<DirectoryInfo>();
 
-                    int num = StringWorker.CountChar(FBD.SelectedPath, '\\');
+                    int num = StringWorker.CountChar(FBD.SelectedPath, Path.DirectorySeparatorChar);
                     int currentDepth;
 
 
@@ -682,7 +686,7 @@ namespace FolderScan
                     while (stack.Count > 0)
                     {
                         DirectoryInfo dir = stack.Pop();
-                        currentDepth = StringWorker.CountChar(dir.FullName, '\\');
+                        currentDepth = StringWorker.CountChar(dir.FullName, Path.DirectorySeparatorChar);
 
                         list.Add(dir);
 
@@ -693,7 +697,7 @@ namespace FolderScan
 
                             try // exception thrower
                             {
-                                foreach (var subDir in dir.GetDirectories().Reverse())
+                                foreach (var subDir in SortWorker.DirSortByName(dir.GetDirectories()).Reverse())
                                 {
                                     stack.Push(subDir);
                                 }
@@ -751,7 +755,7 @@ namespace FolderScan
                         }
 
                         // works with: TREE ...
-                        currentDepth = StringWorker.CountChar(folder.FullName, '\\');
+                        currentDepth = StringWorker.CountChar(folder.FullName, Path.DirectorySeparatorChar);
                         sw.WriteLine(Tree_PrintFolder(folder, currentDepth - num - 1));
                     }
 
