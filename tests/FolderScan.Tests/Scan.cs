@@ -26,11 +26,6 @@ namespace FolderScan.Tests
             foreach (string file in files)
             {
                 string full = Path.Combine(Root, file);
-                if (file.EndsWith("/"))
-                {
-                    Directory.CreateDirectory(full);
-                    continue;
-                }
                 Directory.CreateDirectory(Path.GetDirectoryName(full));
                 File.WriteAllText(full, file);
             }
@@ -60,7 +55,8 @@ namespace FolderScan.Tests
         {
             foreach (string name in names)
             {
-                Get<ButtonBase>(name).GetType().GetProperty("Checked").SetValue(Get<ButtonBase>(name), true, null);
+                object control = Field(Form, name);
+                control.GetType().GetProperty("Checked").SetValue(control, true, null);
             }
         }
 
