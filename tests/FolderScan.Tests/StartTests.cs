@@ -20,9 +20,9 @@ namespace FolderScan.Tests
             Size icon = Size.Empty;
             Scan.WhenShown<MainForm>(form =>
             {
-                visible = form.Visible;
-                menu = ((MenuStrip)Scan.Field(form, "menuStripFS")).Items.Cast<ToolStripItem>().Select(i => i.Text).ToArray();
                 Func<string, object> field = name => Scan.Field(form, name);
+                visible = form.Visible;
+                menu = ((MenuStrip)field("menuStripFS")).Items.Cast<ToolStripItem>().Select(i => i.Text).ToArray();
                 images = new[] { "mVybrat", "mUlozit", "mHtmlVystup", "mTvorbaZoznamu", "mAutor" }
                     .Select(name => ((ToolStripItem)field(name)).Image)
                     .Concat(new[] { ((Button)field("selectButton")).Image, ((Button)field("saveButton")).Image,
