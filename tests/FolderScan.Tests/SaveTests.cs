@@ -49,9 +49,10 @@ namespace FolderScan.Tests
             {
                 scan.Check("pathRelative", "reportFileSize");
                 string[] list = scan.Save("list.html");
+                string page = string.Join("\n", list);
                 Assert.AreEqual("<html>", list[0]);
-                StringAssert.Contains("<div id=\"left\">\n  <p>Cesta</p>\n  <p>Počet súborov</p>", string.Join("\n", list));
-                StringAssert.Contains("<div id=\"right\">\n  <p><b>" + scan.Root + "</b></p>\n  <p><b>2</b></p>", string.Join("\n", list));
+                StringAssert.Contains("<div id=\"left\">\n  <p>Cesta</p>\n  <p>Počet súborov</p>", page);
+                StringAssert.Contains("<div id=\"right\">\n  <p><b>" + scan.Root + "</b></p>\n  <p><b>2</b></p>", page);
                 CollectionAssert.AreEqual(new[] { "<div id=\"content\">",
                     "<p title=\"9b\"><span class=\"fi\">a/two.txt</span></p>",
                     "<p title=\"7b\"><span class=\"fi\">one.txt</span></p>",
