@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -31,6 +33,21 @@ namespace FolderScan.Tests
 
                 scan.Check("saveAsTree");
                 CollectionAssert.AreEqual(new[] { "a", "   x", "b", "c", "d", "e" }, Scan.Body(scan.Save("tree.txt")));
+
+                scan.Check("sortDescending");
+                CollectionAssert.AreEqual(new[] { "e", "d", "c", "b", "a", "   x" }, Scan.Body(scan.Save("descending.txt")));
+
+                scan.Check("sortAscending", "sortByLastWriteTime");
+                string[] byTime = { "a/x", "e", "d", "c", "b", "a" };
+                for (int i = 0; i < byTime.Length; i++)
+                {
+                    Directory.SetLastWriteTime(Path.Combine(scan.Root, byTime[i]), new DateTime(2010, 1, 1).AddDays(i));
+                }
+                CollectionAssert.AreEqual(new[] { "e", "d", "c", "b", "a", "   x" }, Scan.Body(scan.Save("time.txt")));
+
+                Directory.CreateDirectory(Path.Combine(scan.Root, "f(1)"));
+                scan.Get<TextBox>("mask").Text = "f(*";
+                CollectionAssert.AreEqual(new[] { "f(1)" }, Scan.Body(scan.Save("mask.txt")));
             }
         }
 

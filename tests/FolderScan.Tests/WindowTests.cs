@@ -1,6 +1,8 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -76,10 +78,18 @@ namespace FolderScan.Tests
                 scan.Call("mOtvorit_Click", null, EventArgs.Empty);
                 Assert.IsFalse(open.Checked);
 
-                scan.Call("Finished");
+                scan.Call("Finished", new object[] { null });
                 Assert.AreEqual("Folder Scan — hotovo!", scan.Form.Text);
                 Assert.IsTrue(scan.Get<Panel>("panelControls").Enabled);
                 Assert.IsTrue(scan.Get<ToolStripMenuItem>("mUlozit").Enabled);
+
+                // the save dialog names a folder: the worker fails and the title says so
+                scan.Get<FolderBrowserDialog>("FBD").SelectedPath = scan.Root;
+                scan.Get<SaveFileDialog>("SFD").FileName = scan.Root;
+                scan.Call("FilterCheck");
+                Exception error = Assert.Throws<TargetInvocationException>(() => scan.Call("FileWorker_DoWork", null, null)).InnerException;
+                scan.Call("FileWorker_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(null, error, false));
+                Assert.AreEqual("Folder Scan — chyba: " + error.Message, scan.Form.Text);
 
                 scan.Call("WorkingTimer_Tick", null, EventArgs.Empty);
                 Assert.AreEqual("Folder Scan — pracujem 1 sekundu", scan.Form.Text);

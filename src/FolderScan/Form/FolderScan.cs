@@ -280,7 +280,7 @@ namespace FolderScan
 
                         foreach (string filter in filters)
                         {
-                            elements.AddRange(dir.GetFiles(filter));
+                            elements.AddRange(dir.GetFiles(filter).Where(file => !elements.Exists(item => item.FullName == file.FullName)).ToList());
                         }
 
                         if (hideHidden.Checked)
@@ -381,6 +381,10 @@ namespace FolderScan
                         {
                             MessageBox.Show("Tento program potrebuje \"Microsoft .NET Framework 3.5\".\n\nStiahnite ho a nainštalujte prosím.", "Microsoft .NET Framework 3.5");
                         }
+                        else
+                        {
+                            MessageBox.Show(exp.Message, "Folder Scan");
+                        }
                     }
                 }
 
@@ -418,6 +422,10 @@ namespace FolderScan
                                     FileWorker.RunWorkerAsync();
                                 }
                                 WorkingTimer.Start();
+                                panelControls.Enabled = false;
+                                mVybrat.Enabled = false;
+                                mUlozit.Enabled = false;
+                                mHtmlVystup.Enabled = false;
                             }
                             else
                             {
@@ -560,116 +568,120 @@ namespace FolderScan
                     FileStream fs = new FileStream(SFD.FileName, FileMode.Create, FileAccess.Write);
                     StreamWriter sw = new StreamWriter(fs);
 
-                    foreach (string line in firstLines)
+                    try
                     {
-                        sw.WriteLine(line);
-                    }
-
-                    if (saveAsList.Checked)
-                    {
-                        foreach (FileInfo fi in result)
+                        foreach (string line in firstLines)
                         {
-                            sw.WriteLine(List_PrintFile(fi));
+                            sw.WriteLine(line);
                         }
-                    }
-                    else //--- TREE ---
-                    {
-                        // MAIN FOLDER
-                        DirectoryInfo mainFolderInfo = new DirectoryInfo(FBD.SelectedPath);
-                        int mainFolderCutOff = StringWorker.CountChar(mainFolderInfo.FullName, Path.DirectorySeparatorChar);
 
-                        // LAST FOLDER
-                        DirectoryInfo lastFolder;
-                        DirectoryInfo[] lastFolderRoute = new DirectoryInfo[0];
+                        if (saveAsList.Checked)
+                        {
+                            foreach (FileInfo fi in result)
+                            {
+                                sw.WriteLine(List_PrintFile(fi));
+                            }
+                        }
+                        else //--- TREE ---
+                        {
+                            // MAIN FOLDER
+                            DirectoryInfo mainFolderInfo = new DirectoryInfo(FBD.SelectedPath);
+                            int mainFolderCutOff = StringWorker.CountChar(mainFolderInfo.FullName, Path.DirectorySeparatorChar);
 
-                        // OTHER
-                        var folderStack = new Stack<DirectoryInfo>();
-                        int allFoldersCutOff;
-                        bool showTotally = false;
-                        DirectoryInfo[] currentFolders;
+                            // LAST FOLDER
+                            DirectoryInfo lastFolder;
+                            DirectoryInfo[] lastFolderRoute = new DirectoryInfo[0];
+
+                            // OTHER
+                            var folderStack = new Stack<DirectoryInfo>();
+                            int allFoldersCutOff;
+                            bool showTotally = false;
+                            DirectoryInfo[] currentFolders;
 
                         
 
-                        // ROOT FOLDER
-                        sw.WriteLine(Tree_PrintRootFolder(mainFolderInfo));
-                        // FOR EVERY FILE IN LIST
-                        foreach (FileInfo fi in result)
+                            // ROOT FOLDER
+                            sw.WriteLine(Tree_PrintRootFolder(mainFolderInfo));
+                            // FOR EVERY FILE IN LIST
+                            foreach (FileInfo fi in result)
+                            {
+                                // IF THIS FILE IS IN MAIN FOLDER ONLY ===> PRINT, AND GO ON WITH NEXT FILE
+                                if (fi.Directory.FullName == mainFolderInfo.FullName)
+                                {
+                                    sw.WriteLine(Tree_PrintFile(fi, 1));
+                                    continue;
+                                }
+                                // ELSE IF SUBFOLDERS ARE INSIDE .... 
+
+                                // REMEMBER FIRST CLASS FOLDER
+                                lastFolder = fi.Directory;
+                                allFoldersCutOff = StringWorker.CountChar(fi.FullName, Path.DirectorySeparatorChar);
+                                while (lastFolder.FullName != mainFolderInfo.FullName)
+                                {
+                                    folderStack.Push(lastFolder);
+                                    lastFolder = Directory.GetParent(folderStack.Peek().FullName);
+                                }
+
+                                // SORT SUBFOLDERS, OF CURRENT FILE, INTO ARRAY
+                                currentFolders = new DirectoryInfo[folderStack.Count];
+                                for (int i = 0; i < currentFolders.Length; i++)
+                                {
+                                    currentFolders[i] = folderStack.Pop();
+                                }
+
+                                // WORK WITH INFORMATIONS ABOUT LAST FOLDER (WAS IT ALREADY PRINTED?) ..... 
+
+                                showTotally = false;
+                                for (int i = 0; i < currentFolders.Length; i++)
+                                {
+                                    // IF THIS IS FIRST SUBFOLDER
+                                    if (lastFolderRoute.Length == 0)
+                                    {
+                                        sw.WriteLine(Tree_PrintFolder(currentFolders[i], i + 1));
+                                        continue;
+                                    }
+
+                                    // IF THIS FOLDER IS DEEPER THAN THE LAST ROUTE
+                                    if (i >= lastFolderRoute.Length)
+                                    {
+                                        sw.WriteLine(Tree_PrintFolder(currentFolders[i], i + 1));
+                                        continue;
+                                    }
+
+                                    // IF THIS IS FIRST TIME THAT FOLDERS ARE NOT SAME ...............
+                                    if (currentFolders[i].Name != lastFolderRoute[i].Name || showTotally)
+                                    {
+                                        sw.WriteLine(Tree_PrintFolder(currentFolders[i], i + 1));
+                                        showTotally = true;
+                                        continue;
+                                    }
+                                }
+
+                                // SAVE LAST FOLDERS, OF CURRENT FILE, FOR NEXT LOOP
+                                lastFolderRoute = currentFolders;
+
+                                // PRINT CURRENT FILE
+                                sw.WriteLine(Tree_PrintFile(fi, allFoldersCutOff - mainFolderCutOff));
+                            }
+                        }
+
+                        if (saveAsHtml)
                         {
-                            // IF THIS FILE IS IN MAIN FOLDER ONLY ===> PRINT, AND GO ON WITH NEXT FILE
-                            if (fi.Directory.FullName == mainFolderInfo.FullName)
-                            {
-                                sw.WriteLine(Tree_PrintFile(fi, 1));
-                                continue;
-                            }
-                            // ELSE IF SUBFOLDERS ARE INSIDE .... 
-
-                            // REMEMBER FIRST CLASS FOLDER
-                            lastFolder = fi.Directory;
-                            allFoldersCutOff = StringWorker.CountChar(fi.FullName, Path.DirectorySeparatorChar);
-                            while (lastFolder.FullName != mainFolderInfo.FullName)
-                            {
-                                folderStack.Push(lastFolder);
-                                lastFolder = Directory.GetParent(folderStack.Peek().FullName);
-                            }
-
-                            // SORT SUBFOLDERS, OF CURRENT FILE, INTO ARRAY
-                            currentFolders = new DirectoryInfo[folderStack.Count];
-                            for (int i = 0; i < currentFolders.Length; i++)
-                            {
-                                currentFolders[i] = folderStack.Pop();
-                            }
-
-                            // WORK WITH INFORMATIONS ABOUT LAST FOLDER (WAS IT ALREADY PRINTED?) ..... 
-
-                            showTotally = false;
-                            for (int i = 0; i < currentFolders.Length; i++)
-                            {
-                                // IF THIS IS FIRST SUBFOLDER
-                                if (lastFolderRoute.Length == 0)
-                                {
-                                    sw.WriteLine(Tree_PrintFolder(currentFolders[i], i + 1));
-                                    continue;
-                                }
-
-                                // IF THIS FOLDER IS DEEPER THAN THE LAST ROUTE
-                                if (i >= lastFolderRoute.Length)
-                                {
-                                    sw.WriteLine(Tree_PrintFolder(currentFolders[i], i + 1));
-                                    continue;
-                                }
-
-                                // IF THIS IS FIRST TIME THAT FOLDERS ARE NOT SAME ...............
-                                if (currentFolders[i].Name != lastFolderRoute[i].Name || showTotally)
-                                {
-                                    sw.WriteLine(Tree_PrintFolder(currentFolders[i], i + 1));
-                                    showTotally = true;
-                                    continue;
-                                }
-                            }
-
-                            // SAVE LAST FOLDERS, OF CURRENT FILE, FOR NEXT LOOP
-                            lastFolderRoute = currentFolders;
-
-                            // PRINT CURRENT FILE
-                            sw.WriteLine(Tree_PrintFile(fi, allFoldersCutOff - mainFolderCutOff));
+                            sw.WriteLine("</div>");
+                            sw.WriteLine("</body>");
+                            sw.WriteLine("</html>");
                         }
                     }
-
-                    if (saveAsHtml)
+                    finally
                     {
-                        sw.WriteLine("</div>");
-                        sw.WriteLine("</body>");
-                        sw.WriteLine("</html>");
+                        sw.Close();
+                        fs.Close();
                     }
-
-
-                    sw.Close();
-                    fs.Close();
                 }
 
                 private void FileWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
                 {
-                    Finished();
+                    Finished(e.Error);
                 }
 
                 private void DirWorker_DoWork(object sender, DoWorkEventArgs e)
@@ -697,7 +709,14 @@ namespace FolderScan
 
                             try // exception thrower
                             {
-                                foreach (var subDir in SortWorker.DirSortByName(dir.GetDirectories()).Reverse())
+                                var subDirs = SortWorker.DirSortByName(dir.GetDirectories()).ToList();
+                                // A TREE SORTS SUBFOLDERS UNDER THEIR PARENT
+                                if (saveAsTree.Checked)
+                                {
+                                    SortResult(ref subDirs);
+                                }
+                                subDirs.Reverse();
+                                foreach (var subDir in subDirs)
                                 {
                                     stack.Push(subDir);
                                 }
@@ -730,43 +749,49 @@ namespace FolderScan
 
                     sumCount = list.Count;
 
-                    SortResult(ref list);
+                    if (saveAsList.Checked)
+                    {
+                        SortResult(ref list);
+                    }
 
 
                     FileStream fs = new FileStream(SFD.FileName, FileMode.Create, FileAccess.Write);
                     StreamWriter sw = new StreamWriter(fs);
 
-
-                    List<string> firstLines = FillReport();
-
-                    foreach (string line in firstLines)
+                    try
                     {
-                        sw.WriteLine(line);
-                    }
+                        List<string> firstLines = FillReport();
 
-
-                    foreach (var folder in list)
-                    {
-                        // LIST
-                        if (saveAsList.Checked)
+                        foreach (string line in firstLines)
                         {
-                            sw.WriteLine(List_PrintFolder(folder));
-                            continue;
+                            sw.WriteLine(line);
                         }
 
-                        // works with: TREE ...
-                        currentDepth = StringWorker.CountChar(folder.FullName, Path.DirectorySeparatorChar);
-                        sw.WriteLine(Tree_PrintFolder(folder, currentDepth - num - 1));
+
+                        foreach (var folder in list)
+                        {
+                            // LIST
+                            if (saveAsList.Checked)
+                            {
+                                sw.WriteLine(List_PrintFolder(folder));
+                                continue;
+                            }
+
+                            // works with: TREE ...
+                            currentDepth = StringWorker.CountChar(folder.FullName, Path.DirectorySeparatorChar);
+                            sw.WriteLine(Tree_PrintFolder(folder, currentDepth - num - 1));
+                        }
                     }
-
-
-                    sw.Close();
-                    fs.Close();
+                    finally
+                    {
+                        sw.Close();
+                        fs.Close();
+                    }
                 }
 
                 private void DirWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
                 {
-                    Finished();
+                    Finished(e.Error);
                 }
 
 
@@ -781,11 +806,11 @@ namespace FolderScan
                     {
                         #region pattern to regex option
 
-                        str = filter;
-                        str = str.Replace(".", "[.]");
-                        str = str.Replace(" ", "\\s");
-                        str = str.Replace("?", ".");
-                        str = str.Replace("*", ".*");
+                        str = Regex.Escape(filter);
+                        str = str.Replace("\\.", "[.]");
+                        str = str.Replace("\\ ", "\\s");
+                        str = str.Replace("\\?", ".");
+                        str = str.Replace("\\*", ".*");
 
                         Regex reg = new Regex("^" + str);
                         Match match = reg.Match(di.Name);
@@ -841,7 +866,7 @@ namespace FolderScan
                 }
 
 
-                private void Finished()
+                private void Finished(Exception error)
                 {
                     WorkingTimer.Stop();
 
@@ -850,10 +875,17 @@ namespace FolderScan
                     mUlozit.Enabled = true;
                     mHtmlVystup.Enabled = true;
 
-                    Text = "Folder Scan — hotovo!";
+                    if (error != null)
+                    {
+                        Text = "Folder Scan — chyba: " + error.Message;
+                    }
+                    else
+                    {
+                        Text = "Folder Scan — hotovo!";
+                    }
                     seconds = 0;
 
-                    if (mOtvorit.Checked)
+                    if (mOtvorit.Checked && error == null)
                     {
                         try
                         {
