@@ -587,6 +587,11 @@ namespace FolderScan
                             // MAIN FOLDER
                             DirectoryInfo mainFolderInfo = new DirectoryInfo(FBD.SelectedPath);
                             int mainFolderCutOff = StringWorker.CountChar(mainFolderInfo.FullName, Path.DirectorySeparatorChar);
+                            // A DRIVE ROOT ENDS WITH ITS SEPARATOR
+                            if (FBD.SelectedPath.Length == 3)
+                            {
+                                mainFolderCutOff--;
+                            }
 
                             // LAST FOLDER
                             DirectoryInfo lastFolder;
@@ -1138,10 +1143,6 @@ namespace FolderScan
             {
                 if (saveAsHtml)
                 {
-                    if (FBD.SelectedPath.Length == 3)
-                    {
-                        padding++;
-                    }
                     if (htmlHideInfo)
                     {
                         return "<p style=\"padding-left:" + padding * 20 + "px;\" title=\"" + FileInformation(fi) + "\"><span class=\"fi\">" + WebUtility.HtmlEncode(fi.Name) + "</span></p>";
