@@ -259,7 +259,7 @@ namespace FolderScan
                 sumCount = 0;
                 sumSize = 0;
                 result = new List<FileInfo>();
-                int num =  StringWorker.CountChar(FBD.SelectedPath, Path.DirectorySeparatorChar);
+                int rootDepth = StringWorker.CountChar(FBD.SelectedPath, Path.DirectorySeparatorChar);
 
                 int currentDepth;
 
@@ -271,7 +271,7 @@ namespace FolderScan
                     var dir = new DirectoryInfo(stack.Pop());
                     currentDepth = StringWorker.CountChar(dir.FullName, Path.DirectorySeparatorChar);
 
-                    if (currentDepth - num == depth.Value)
+                    if (currentDepth - rootDepth == depth.Value)
                         continue;
 
                     try
@@ -321,9 +321,9 @@ namespace FolderScan
 
                     }
 
-                    if (num == 1 && FBD.SelectedPath.Length == 3)
+                    if (rootDepth == 1 && FBD.SelectedPath.Length == 3)
                     {
-                        num = 0;
+                        rootDepth = 0;
                     }
                 }
 
@@ -694,7 +694,7 @@ namespace FolderScan
                     var stack = new Stack<DirectoryInfo>();
                     var list = new List<DirectoryInfo>();
 
-                    int num = StringWorker.CountChar(FBD.SelectedPath, Path.DirectorySeparatorChar);
+                    int rootDepth = StringWorker.CountChar(FBD.SelectedPath, Path.DirectorySeparatorChar);
                     int currentDepth;
 
 
@@ -708,7 +708,7 @@ namespace FolderScan
                         list.Add(dir);
 
                         // SKIP WALK ON LAST DEPTH
-                        if (!((decimal)(currentDepth - num) == depth.Value))
+                        if (!(currentDepth - rootDepth == depth.Value))
                         {
                             // ADD PATH TO STACK BEFORE EXCEPTION
 
@@ -730,9 +730,9 @@ namespace FolderScan
                         }
 
                         // WORK WITH FIRST SPOT
-                        if (num == 1 && FBD.SelectedPath.Length == 3)
+                        if (rootDepth == 1 && FBD.SelectedPath.Length == 3)
                         {
-                            num = 0;
+                            rootDepth = 0;
                         }
                     }
 
@@ -784,7 +784,7 @@ namespace FolderScan
 
                             // works with: TREE ...
                             currentDepth = StringWorker.CountChar(folder.FullName, Path.DirectorySeparatorChar);
-                            sw.WriteLine(Tree_PrintFolder(folder, currentDepth - num - 1));
+                            sw.WriteLine(Tree_PrintFolder(folder, currentDepth - rootDepth - 1));
                         }
                     }
                     finally
