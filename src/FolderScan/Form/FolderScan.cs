@@ -2212,39 +2212,39 @@ namespace FolderScan
 
             if (saveAsHtml)
             {
-                string stringFolder = "";
-                string tempString = "";
-                string tempString2 = "";
-                tempString2 += " background-color:rgb" + "(" + htmlPageBC.R + "," + htmlPageBC.G + "," + htmlPageBC.B + ");";
+                string folderStyle = "";
+                string fileStyle = "";
+                string pageStyle = "";
+                pageStyle += " background-color:rgb" + "(" + htmlPageBC.R + "," + htmlPageBC.G + "," + htmlPageBC.B + ");";
 
                 if (htmlFolderB)
                 {
-                    stringFolder += " font-weight:bold;";
+                    folderStyle += " font-weight:bold;";
                 }
                 if (htmlFolderI)
                 {
-                    stringFolder += " font-style:italic;";
+                    folderStyle += " font-style:italic;";
                 }
                 if (htmlFolderU)
                 {
-                    stringFolder += " text-decoration:underline;";
+                    folderStyle += " text-decoration:underline;";
                 }
                 if (htmlFileB)
                 {
-                    tempString += " font-weight:bold;";
+                    fileStyle += " font-weight:bold;";
                 }
                 if (htmlFileI)
                 {
-                    tempString += " font-style:italic;";
+                    fileStyle += " font-style:italic;";
                 }
                 if (htmlFileU)
                 {
-                    tempString += " text-decoration:underline;";
+                    fileStyle += " text-decoration:underline;";
                 }
-                stringFolder += " color:rgb" + "(" + htmlFolderFC.R + "," + htmlFolderFC.G + "," + htmlFolderFC.B + ");";
-                tempString += " color:rgb" + "(" + htmlFileFC.R + "," + htmlFileFC.G + "," + htmlFileFC.B + ");";
-                stringFolder += " background-color:rgb" + "(" + htmlFolderBC.R + "," + htmlFolderBC.G + "," + htmlFolderBC.B + ");";
-                tempString += " background-color:rgb" + "(" + htmlFileBC.R + "," + htmlFileBC.G + "," + htmlFileBC.B + ");";
+                folderStyle += " color:rgb" + "(" + htmlFolderFC.R + "," + htmlFolderFC.G + "," + htmlFolderFC.B + ");";
+                fileStyle += " color:rgb" + "(" + htmlFileFC.R + "," + htmlFileFC.G + "," + htmlFileFC.B + ");";
+                folderStyle += " background-color:rgb" + "(" + htmlFolderBC.R + "," + htmlFolderBC.G + "," + htmlFolderBC.B + ");";
+                fileStyle += " background-color:rgb" + "(" + htmlFileBC.R + "," + htmlFileBC.G + "," + htmlFileBC.B + ");";
 
                 string[] head = new string[]{
                     "<html>",
@@ -2252,10 +2252,10 @@ namespace FolderScan
                     "<title>" + WebUtility.HtmlEncode(FBD.SelectedPath)+"</title>",
                     "<meta content='text/html; charset=UTF-8' http-equiv='Content-Type'/>",
                     "<style>",
-                    "  body {font:12px/1.5 rial, Tahoma, Verdana, Courier New;" + tempString2 + "}",
+                    "  body {font:12px/1.5 rial, Tahoma, Verdana, Courier New;" + pageStyle + "}",
                     "  p {margin:0px;}",
-                    "  span.fi {display:inline-block; padding:1px 2px; margin:1px 0px; " + tempString.Substring(1) + "}",
-                    "  span.fo {display:inline-block; padding:1px 2px; margin:1px 0px; " + stringFolder.Substring(1) + "}",
+                    "  span.fi {display:inline-block; padding:1px 2px; margin:1px 0px; " + fileStyle.Substring(1) + "}",
+                    "  span.fo {display:inline-block; padding:1px 2px; margin:1px 0px; " + folderStyle.Substring(1) + "}",
                     "  span.info {padding-left:40px; font-size:90%; color:#777;}",
                     "  div#left {float:left; padding-right:10px;}",
                     "  div#content {margin-top:20px;}",
@@ -2294,7 +2294,7 @@ namespace FolderScan
                 else
                 {
                     string sumSizeWithBlank = sumSize + "";
-                    string tempNumber2 = (sumSize / 1024f / 1024f) + "";
+                    string sumSizeMB = (sumSize / 1024f / 1024f) + "";
                     sumSizeWithBlank = StringWorker.Reverse(sumSizeWithBlank);
                     sumSizeWithBlank = StringWorker.AddBlankSpace(sumSizeWithBlank);
                     sumSizeWithBlank = StringWorker.Reverse(sumSizeWithBlank);
@@ -2315,7 +2315,7 @@ namespace FolderScan
                     "<div id=\"right\">",
                     "  <p><b>" + WebUtility.HtmlEncode(FBD.SelectedPath) + "</b></p>",
                     "  <p><b>" + sumCount + "</b></p>",
-                    "  <p><b>" + tempNumber2 + " MB" + " (" + sumSizeWithBlank + " bytov)</b></p>",
+                    "  <p><b>" + sumSizeMB + " MB" + " (" + sumSizeWithBlank + " bytov)</b></p>",
                     "  <p><b>" + depth.Value + "</b></p>",
                     "  <p><b>" + (SortedBy() + ", " + Sorted() + ", " + SortedInside()) + "</b></p>",
                     "  <p><b>" + DataReported() + "</b></p>",
@@ -2347,7 +2347,7 @@ namespace FolderScan
                 else
                 {
                     string sumSizeWithBlank = sumSize + "";
-                    string tempNumber2 = (sumSize / 1024f / 1024f) + "";
+                    string sumSizeMB = (sumSize / 1024f / 1024f) + "";
                     sumSizeWithBlank = StringWorker.Reverse(sumSizeWithBlank);
                     sumSizeWithBlank = StringWorker.AddBlankSpace(sumSizeWithBlank);
                     sumSizeWithBlank = StringWorker.Reverse(sumSizeWithBlank);
@@ -2355,7 +2355,7 @@ namespace FolderScan
                     string[] paths = new string[]{
                     "Cesta            - " + FBD.SelectedPath,
                     "Počet súborov    - " + sumCount,
-                    "Veľkosť súborov  - " + tempNumber2 + " MB" + " (" + sumSizeWithBlank + " bytov)",
+                    "Veľkosť súborov  - " + sumSizeMB + " MB" + " (" + sumSizeWithBlank + " bytov)",
                     "Do hĺbky         - " + depth.Value,
                     "Usporiadanie     - " + (SortedBy() + ", " + Sorted() + ", " + SortedInside()),
                     "Vo výpise        - " + DataReported(),
