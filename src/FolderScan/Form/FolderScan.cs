@@ -974,25 +974,25 @@ namespace FolderScan
         private bool FilterCheck()
         {
             #region --- >>List ---
-            string[] strArray = mask.Text.Split(new char[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);
-            for (int i = 0; i < strArray.Length; i++)
+            string[] masks = mask.Text.Split(new char[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);
+            for (int i = 0; i < masks.Length; i++)
             {
-                strArray[i] = StringWorker.RemoveRepeatingChar(strArray[i], '*');
+                masks[i] = StringWorker.RemoveRepeatingChar(masks[i], '*');
             }
-            strArray = ListWorker.RemoveDuplicates(strArray.ToList()).ToArray();
+            masks = ListWorker.RemoveDuplicates(masks.ToList()).ToArray();
             #endregion
 
-            string OutOfWorks = "*.*";
+            string defaultMask = "*.*";
             if (scanFoldersOnly.Checked)
             {
-                OutOfWorks = "*";
+                defaultMask = "*";
             }
 
-            if (strArray.Length == 0 || strArray.Contains(OutOfWorks))
+            if (masks.Length == 0 || masks.Contains(defaultMask))
             {
-                mask.Text = OutOfWorks;
+                mask.Text = defaultMask;
                 filters = new List<string>();
-                filters.Add(OutOfWorks);
+                filters.Add(defaultMask);
                 return true;
             }
 
@@ -1003,7 +1003,7 @@ namespace FolderScan
             filters = new List<string>();
             
 
-            foreach (string str in strArray)
+            foreach (string str in masks)
             {
                 #region --- >>Regex ---
                 Match match;
@@ -1041,8 +1041,8 @@ namespace FolderScan
             }
             else
             {
-                mask.Text = OutOfWorks;
-                filters.Add(OutOfWorks);
+                mask.Text = defaultMask;
+                filters.Add(defaultMask);
                 output = false;
             }
 
