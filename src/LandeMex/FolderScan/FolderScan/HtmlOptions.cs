@@ -186,44 +186,44 @@ namespace FolderScan
 
         private void changeFontStyle(ref Label source, bool B, bool I, bool U, bool on)
         {
-            if ((B))
+            if (B)
             {
-                if ((on))
-                    source.Font = new Font(source.Font, (source.Font.Style) | FontStyle.Bold);
+                if (on)
+                    source.Font = new Font(source.Font, source.Font.Style | FontStyle.Bold);
                 else
-                    if (((source.Font.Italic) && (source.Font.Underline)))
+                    if (source.Font.Italic && source.Font.Underline)
                     source.Font = new Font(source.Font, FontStyle.Italic | FontStyle.Underline);
-                else if ((source.Font.Italic))
+                else if (source.Font.Italic)
                     source.Font = new Font(source.Font, FontStyle.Italic);
-                else if ((source.Font.Underline))
+                else if (source.Font.Underline)
                     source.Font = new Font(source.Font, FontStyle.Underline);
                 else
                     source.Font = new Font(source.Font, FontStyle.Regular);
             }
-            else if ((I))
+            else if (I)
             {
-                if ((on))
-                    source.Font = new Font(source.Font, (source.Font.Style) | FontStyle.Italic);
+                if (on)
+                    source.Font = new Font(source.Font, source.Font.Style | FontStyle.Italic);
                 else
-                    if (((source.Font.Bold) && (source.Font.Underline)))
+                    if (source.Font.Bold && source.Font.Underline)
                     source.Font = new Font(source.Font, FontStyle.Bold | FontStyle.Underline);
-                else if ((source.Font.Bold))
+                else if (source.Font.Bold)
                     source.Font = new Font(source.Font, FontStyle.Bold);
-                else if ((source.Font.Underline))
+                else if (source.Font.Underline)
                     source.Font = new Font(source.Font, FontStyle.Underline);
                 else
                     source.Font = new Font(source.Font, FontStyle.Regular);
             }
-            else if ((U))
+            else if (U)
             {
-                if ((on))
-                    source.Font = new Font(source.Font, (source.Font.Style) | FontStyle.Underline);
+                if (on)
+                    source.Font = new Font(source.Font, source.Font.Style | FontStyle.Underline);
                 else
-                    if (((source.Font.Bold) && (source.Font.Italic)))
+                    if (source.Font.Bold && source.Font.Italic)
                     source.Font = new Font(source.Font, FontStyle.Bold | FontStyle.Italic);
-                else if ((source.Font.Bold))
+                else if (source.Font.Bold)
                     source.Font = new Font(source.Font, FontStyle.Bold);
-                else if ((source.Font.Italic))
+                else if (source.Font.Italic)
                     source.Font = new Font(source.Font, FontStyle.Italic);
                 else
                     source.Font = new Font(source.Font, FontStyle.Regular);
@@ -232,7 +232,7 @@ namespace FolderScan
 
         private void checkFolderB_CheckedChanged(object sender, EventArgs e)
         {
-            if ((this.checkFolderB.Checked))
+            if (this.checkFolderB.Checked)
                 this.changeFontStyle(ref this.adresar, true, false, false, true);
             else
                 this.changeFontStyle(ref this.adresar, true, false, false, false);
@@ -240,7 +240,7 @@ namespace FolderScan
 
         private void checkFolderI_CheckedChanged(object sender, EventArgs e)
         {
-            if ((this.checkFolderI.Checked))
+            if (this.checkFolderI.Checked)
                 this.changeFontStyle(ref this.adresar, false, true, false, true);
             else
                 this.changeFontStyle(ref this.adresar, false, true, false, false);
@@ -248,7 +248,7 @@ namespace FolderScan
 
         private void checkFolderU_CheckedChanged(object sender, EventArgs e)
         {
-            if ((this.checkFolderU.Checked))
+            if (this.checkFolderU.Checked)
                 this.changeFontStyle(ref this.adresar, false, false, true, true);
             else
                 this.changeFontStyle(ref this.adresar, false, false, true, false);
@@ -256,7 +256,7 @@ namespace FolderScan
 
         private void checkFileB_CheckedChanged(object sender, EventArgs e)
         {
-            if ((this.checkFileB.Checked))
+            if (this.checkFileB.Checked)
                 this.changeFontStyle(ref this.subor, true, false, false, true);
             else
                 this.changeFontStyle(ref this.subor, true, false, false, false);
@@ -264,7 +264,7 @@ namespace FolderScan
 
         private void checkFileI_CheckedChanged(object sender, EventArgs e)
         {
-            if ((this.checkFileI.Checked))
+            if (this.checkFileI.Checked)
                 this.changeFontStyle(ref this.subor, false, true, false, true);
             else
                 this.changeFontStyle(ref this.subor, false, true, false, false);
@@ -272,7 +272,7 @@ namespace FolderScan
 
         private void checkFileU_CheckedChanged(object sender, EventArgs e)
         {
-            if ((this.checkFileU.Checked))
+            if (this.checkFileU.Checked)
                 this.changeFontStyle(ref this.subor, false, false, true, true);
             else
                 this.changeFontStyle(ref this.subor, false, false, true, false);
@@ -280,37 +280,37 @@ namespace FolderScan
 
         private void buttonFolderForeColor_Click(object sender, EventArgs e)
         {
-            if ((this.colorPick.ShowDialog() != DialogResult.Cancel))
+            if (this.colorPick.ShowDialog() != DialogResult.Cancel)
                 this.adresar.ForeColor = this.colorPick.Color;
         }
 
         private void buttonFolderBackColor_Click(object sender, EventArgs e)
         {
-            if ((this.colorPick.ShowDialog() != DialogResult.Cancel))
+            if (this.colorPick.ShowDialog() != DialogResult.Cancel)
                 this.adresar.BackColor = this.colorPick.Color;
         }
 
         private void buttonFileForeColor_Click(object sender, EventArgs e)
         {
-            if ((this.colorPick.ShowDialog() != DialogResult.Cancel))
+            if (this.colorPick.ShowDialog() != DialogResult.Cancel)
                 this.subor.ForeColor = this.colorPick.Color;
         }
 
         private void buttonFileBackColor_Click(object sender, EventArgs e)
         {
-            if ((this.colorPick.ShowDialog() != DialogResult.Cancel))
+            if (this.colorPick.ShowDialog() != DialogResult.Cancel)
                 this.subor.BackColor = this.colorPick.Color;
         }
 
         private void buttonPageBackColor_Click(object sender, EventArgs e)
         {
-            if ((this.colorPick.ShowDialog() != DialogResult.Cancel))
+            if (this.colorPick.ShowDialog() != DialogResult.Cancel)
                 this.pozadie.BackColor = this.colorPick.Color;
         }
 
         private void checkHideInfo_CheckedChanged(object sender, EventArgs e)
         {
-            if ((this.checkHideInfo.Checked))
+            if (this.checkHideInfo.Checked)
                 this.subor.Text = "súbor1.png";
             else
                 this.subor.Text = "súbor1.png   1 024b, 24. 1. 2010 15:37:03,...";
